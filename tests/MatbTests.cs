@@ -50,11 +50,6 @@ public class MatbTests : IDisposable
 			Send(Boxes.Single(b => b.Focused), 0x0102, key, 0);
 	}
 
-	void Fill(string text)
-	{
-		uid.Text = text;
-	}
-
 	[Fact]
 	public void ShowsEightEmptyGroupsOnAWhiteBorderedStrip()
 	{
@@ -69,35 +64,35 @@ public class MatbTests : IDisposable
 	[Fact]
 	public void TextSplitsOnDashesAndJoinsWithColons()
 	{
-		Fill("01-02-03-04-05-06-07-08-09");
+		uid.Text = "01-02-03-04-05-06-07-08-09";
 		Assert.Equal("08-09", uid.Box8.Text);
 		Assert.Equal("01:02:03:04:05:06:07:08-09", uid.Text);
 
-		Fill("01-02");
+		uid.Text = "01-02";
 		Assert.Equal("01:02::::::", uid.Text);
 
-		Fill(null);
+		uid.Text = null;
 		Assert.Equal(":::::::", uid.Text);
-		Fill("01-02");
-		Fill("");
+		uid.Text = "01-02";
+		uid.Text = "";
 		Assert.Equal(":::::::", uid.Text);
 	}
 
 	[Fact]
 	public void HexUidTakesOnlyFiveSevenOrEightFullGroups()
 	{
-		Fill("01-02-03-04-05");
+		uid.Text = "01-02-03-04-05";
 		Assert.Equal("01-02-03-04-05", uid.Hex_UID);
-		Fill("01-02-03-04-05-06-07");
+		uid.Text = "01-02-03-04-05-06-07";
 		Assert.Equal("01-02-03-04-05-06-07", uid.Hex_UID);
-		Fill("01-02-03-04-05-06-07-08");
+		uid.Text = "01-02-03-04-05-06-07-08";
 		Assert.Equal("01-02-03-04-05-06-07-08", uid.Hex_UID);
 
-		Fill("01-02-03-04-05-06");
+		uid.Text = "01-02-03-04-05-06";
 		Assert.Equal("XX", uid.Hex_UID);
-		Fill("01-02-03-04-5");
+		uid.Text = "01-02-03-04-5";
 		Assert.Equal("XX", uid.Hex_UID);
-		Fill("01-02--04-05-06");
+		uid.Text = "01-02--04-05-06";
 		Assert.Equal("XX", uid.Hex_UID);
 
 		uid.Hex_UID = "01-02-03-04-05";
@@ -145,13 +140,13 @@ public class MatbTests : IDisposable
 		uid.ctrl_V();
 		Assert.Equal(":::::::", uid.Text);
 
-		Fill("01-02-03-04-05");
+		uid.Text = "01-02-03-04-05";
 		Clipboard.SetText("00-00-00");
 		uid.ctrl_V();
 		Assert.Equal(":::::::", uid.Text);
 
 		// A clipboard with no text leaves the groups as they are.
-		Fill("01-02-03-04-05");
+		uid.Text = "01-02-03-04-05";
 		Clipboard.Clear();
 		uid.ctrl_V();
 		Assert.Equal("01-02-03-04-05", uid.Hex_UID);
