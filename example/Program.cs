@@ -18,8 +18,6 @@ namespace Example
 
 			matb uid = new matb();
 			uid.Location = new Point(12, 12);
-			// The host sets the size, as a designer would, so that all eight groups show.
-			uid.Size = new Size(220, 24);
 			if (args.Length > 0)
 				uid.Text = args[0];
 

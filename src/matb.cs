@@ -16,8 +16,8 @@ namespace DRABERO.Elsaro.Diagrammer
 			// Setup 基本控制項大小和色彩
 			//
 			BorderStyle		= BorderStyle.None;
-			// This overrides the designer's 300x120 size.
-			this.Size		= new System.Drawing.Size(171, 24);
+			// This overrides the designer's 300x120 size with the strip's own width, so all eight groups show.
+			this.Size		= new System.Drawing.Size(this.panel1.Width, 24);
 			this.panel1.BorderStyle	= System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel1.BackColor	= System.Drawing.Color.White;
 			this.cult_code	= cultureCode.jap;
@@ -118,9 +118,10 @@ namespace DRABERO.Elsaro.Diagrammer
 				if(value!="" && value !=null)
 				{	
 
-					// The split is capped at 8 parts, so the last part keeps any further dashes.
+					// The split takes '-' and the getter's ':', so a value read from Text can be set back.
+					// It is capped at 8 parts, so the last part keeps any further separators.
 					// For example, "01-02-03-04-05-06-07-08-09" puts "08-09" into Box8.
-					String[] ary = value.Split("-".ToCharArray(),8);
+					String[] ary = value.Split("-:".ToCharArray(),8);
 
 					Box1.Text = ary[0];
 					Box2.Text = ary.Length > 1 ? ary[1] : "";

@@ -14,7 +14,6 @@ public class MatbTests : IDisposable
 
 	public MatbTests()
 	{
-		uid.Size = new Size(220, 24);
 		form.Controls.Add(uid);
 		form.Show();
 		Application.DoEvents();
@@ -56,6 +55,8 @@ public class MatbTests : IDisposable
 		Panel strip = (Panel)uid.Controls[0];
 		Assert.Equal(BorderStyle.FixedSingle, strip.BorderStyle);
 		Assert.Equal(Color.White, strip.BackColor);
+		// At the constructor's size the eighth group lies inside the control.
+		Assert.True(strip.Left + uid.Box8.Right <= uid.ClientSize.Width);
 		Assert.All(Boxes, b => { Assert.True(b.Visible); Assert.Equal("", b.Text); Assert.Equal(2, b.MaxLength); Assert.Equal(Color.White, b.BackColor); });
 		Assert.Equal(7, Separators.Length);
 		Assert.All(Separators, l => { Assert.Equal("-", l.Text); Assert.Equal(Color.White, l.BackColor); });
@@ -67,6 +68,10 @@ public class MatbTests : IDisposable
 		uid.Text = "01-02-03-04-05-06-07-08-09";
 		Assert.Equal("08-09", uid.Box8.Text);
 		Assert.Equal("01:02:03:04:05:06:07:08-09", uid.Text);
+		// A value read from Text sets the same groups back.
+		uid.Text = uid.Text;
+		Assert.Equal("01", uid.Box1.Text);
+		Assert.Equal("08-09", uid.Box8.Text);
 
 		uid.Text = "01-02";
 		Assert.Equal("01:02::::::", uid.Text);
