@@ -16,7 +16,8 @@ namespace DRABERO.Elsaro.Diagrammer
 			// Setup 基本控制項大小和色彩
 			//
 			BorderStyle		= BorderStyle.None;
-			// This overrides the designer's 300x120 size with the strip's own width, so all eight groups show.
+			// This overrides the designer's 300x120 size with the strip's own width, so all eight
+			// groups show.
 			this.Size		= new System.Drawing.Size(this.panel1.Width, 24);
 			this.panel1.BorderStyle	= System.Windows.Forms.BorderStyle.FixedSingle;
 			this.panel1.BackColor	= System.Drawing.Color.White;
