@@ -192,7 +192,6 @@ namespace DRABERO.Elsaro.Diagrammer
 
 		private void grid_build_context_Click(object sender, EventArgs e )
 		{
-			ToolStripMenuItem tsmc = (ToolStripMenuItem) sender;
 			this.ctrl_V();
 		}
 
@@ -219,10 +218,9 @@ namespace DRABERO.Elsaro.Diagrammer
 			object data			= System.Windows.Forms.Clipboard.GetData(System.Windows.Forms.DataFormats.Text);
 			if(data == null)
 				return;
-			string stxt			= data.ToString();
 			// Line breaks are stripped first, so a value copied with a trailing newline still
 			// passes the character check below.
-			this.ctlV			= stxt.ToString().Replace("\r\n","");
+			this.ctlV			= data.ToString().Replace("\r\n","");
 			char[] ctlC		= ctlV.ToCharArray();
 			for(int i=0;i<ctlV.Length;i++)
 			{
@@ -531,7 +529,6 @@ namespace DRABERO.Elsaro.Diagrammer
 		}
 		private void Box_Exit(object sender, EventArgs e)
 		{
-			TextBox rootTB = (TextBox)sender;
 		}
 		#endregion
 
@@ -554,7 +551,6 @@ namespace DRABERO.Elsaro.Diagrammer
 		{
 			get
 			{
-				string sUID = "";
 				string sBox1 = this.Box1.Text.Trim();
 				string sBox2 = this.Box2.Text.Trim();
 				string sBox3 = this.Box3.Text.Trim();
@@ -564,7 +560,6 @@ namespace DRABERO.Elsaro.Diagrammer
 				string sBox7 = this.Box7.Text.Trim();
 				string sBox8 = this.Box8.Text.Trim();
 
-				string reNewUID = string.Empty;
 				// Only three shapes are accepted: exactly 5, 7 or 8 leading groups of two
 				// characters each, with the rest empty. Six full groups, a one-character group or
 				// a gap all give "XX".
