@@ -167,30 +167,30 @@ namespace DRABERO.Elsaro.Diagrammer
 				conMenu.Items.Clear();
 				conMenu.RenderMode = ToolStripRenderMode.ManagerRenderMode;
 
-				ToolStripMenuItem up = new ToolStripMenuItem();
+				ToolStripMenuItem pasteItem = new ToolStripMenuItem();
 				// cult_code is set to jap in the constructor. eng has no case here and would leave
 				// the item text empty.
 				switch(this.cult_code)
 				{
-					case cultureCode.kor: up.Text = "붙여넣기"; break;
-					case cultureCode.jap: up.Text = "貼り付け"; break;
+					case cultureCode.kor: pasteItem.Text = "붙여넣기"; break;
+					case cultureCode.jap: pasteItem.Text = "貼り付け"; break;
 				}
 				
-				up.AutoSize  = false;
-				up.Size	= new System.Drawing.Size(150, 25);
-				up.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-				up.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
-				up.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+				pasteItem.AutoSize  = false;
+				pasteItem.Size	= new System.Drawing.Size(150, 25);
+				pasteItem.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
+				pasteItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextAboveImage;
+				pasteItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
-				conMenu.Items.Add(up);
+				conMenu.Items.Add(pasteItem);
 				// The handler is bound to this instance, so the paste goes to the control that was
 				// right-clicked even though the strip is shared.
-				conMenu.Items[conMenu.Items.Count - 1].Click += new EventHandler(grid_build_context_Click);
+				conMenu.Items[conMenu.Items.Count - 1].Click += new EventHandler(pasteItem_Click);
 				conMenu.Show(Cursor.Position.X,Cursor.Position.Y); 
 			}
 		}
 
-		private void grid_build_context_Click(object sender, EventArgs e )
+		private void pasteItem_Click(object sender, EventArgs e )
 		{
 			this.ctrl_V();
 		}
@@ -506,13 +506,13 @@ namespace DRABERO.Elsaro.Diagrammer
 		#region matb_EnabledChanged
 		private void MacTextBox_EnabledChanged(object sender, EventArgs e)
 		{
-			UserControl rootUerctrl = (UserControl)sender;
+			UserControl rootUserctrl = (UserControl)sender;
 			// Setting BackColor here goes through the override above, so all boxes and labels
 			// follow the enabled state.
-			if(rootUerctrl.Enabled)
-				rootUerctrl.BackColor = System.Drawing.SystemColors.Window;
+			if(rootUserctrl.Enabled)
+				rootUserctrl.BackColor = System.Drawing.SystemColors.Window;
 			else
-				rootUerctrl.BackColor = System.Drawing.SystemColors.Control;
+				rootUserctrl.BackColor = System.Drawing.SystemColors.Control;
 
 		}
 		#endregion
@@ -532,8 +532,8 @@ namespace DRABERO.Elsaro.Diagrammer
 		}
 		#endregion
 
-		#region lable_EnabledChanged
-		private void label1_EnabledChanged(object sender, EventArgs e)
+		#region label_EnabledChanged
+		private void lbl_EnabledChanged(object sender, EventArgs e)
 		{
 			Label rootlbl = (Label)sender;
 			if(rootlbl.Enabled)
@@ -653,7 +653,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_5.TabIndex = 20;
             this.lbl_5.Text = "-";
             this.lbl_5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_5.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_5.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // Box5
@@ -772,7 +772,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_4.TabIndex = 18;
             this.lbl_4.Text = "-";
             this.lbl_4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_4.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_4.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // lbl_3
@@ -785,7 +785,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_3.TabIndex = 16;
             this.lbl_3.Text = "-";
             this.lbl_3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_3.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_3.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // lbl_2
@@ -798,7 +798,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_2.TabIndex = 14;
             this.lbl_2.Text = "-";
             this.lbl_2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_2.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_2.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // lbl_1
@@ -811,7 +811,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_1.TabIndex = 12;
             this.lbl_1.Text = "-";
             this.lbl_1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_1.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_1.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // lbl_6
@@ -824,7 +824,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_6.TabIndex = 22;
             this.lbl_6.Text = "-";
             this.lbl_6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_6.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_6.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // Box7
@@ -879,7 +879,7 @@ namespace DRABERO.Elsaro.Diagrammer
             this.lbl_7.TabIndex = 25;
             this.lbl_7.Text = "-";
             this.lbl_7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_7.EnabledChanged += new System.EventHandler(this.label1_EnabledChanged);
+            this.lbl_7.EnabledChanged += new System.EventHandler(this.lbl_EnabledChanged);
             this.lbl_7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Box_MouseUp);
             // 
             // panel1
