@@ -119,8 +119,8 @@ namespace DRABERO.Elsaro.Diagrammer
 				if(value!="" && value !=null)
 				{	
 
-					// The split takes '-' and the getter's ':', so a value read from Text can be set back.
-					// It is capped at 8 parts, so the last part keeps any further separators.
+					// The split takes '-' and the getter's ':', so a value read from Text can be set
+					// back. It is capped at 8 parts, so the last part keeps any further separators.
 					// For example, "01-02-03-04-05-06-07-08-09" puts "08-09" into Box8.
 					String[] ary = value.Split("-:".ToCharArray(),8);
 
